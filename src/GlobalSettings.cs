@@ -28,8 +28,7 @@ public class EggTimers
     public float this[int i]
     {
         get { return eggMinutes[i]; }
-        // Writes are ignored, so values change only through eggMinutes.
-        set { }
+        set { eggMinutes[i] = value; }
     }
 }
 

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Egg
+{
+	public enum Rarity
+	{
+		Common,
+		Uncommon,
+		Rare,
+		Legendary
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class EnumActionAttribute : System.Attribute
+{
+	public System.Type enumType;
+
+	public EnumActionAttribute(System.Type enumType)
+	{
+		this.enumType = enumType;
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public enum GameStates
+{
+	Tank,
+	Arcade,
+	GameOver
+}
