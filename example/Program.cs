@@ -17,6 +17,7 @@ Camera.main.transform.position = new Vector3(n[4], n[5], n[6]);
 typeof(WaterParalax).GetMethod("Update", flags).Invoke(water, null);
 Console.WriteLine($"water layer at {water.transform.position}");
 
+var rarity = (int)n[7];
 var settings = new GlobalSettings { unlockTimers = new EggTimers() };
-settings.unlockTimers[(int)n[7]] = n[8];
-Console.WriteLine($"{(Egg.Rarity)(int)n[7]} egg unlocks in {settings.unlockTimers[(int)n[7]]} minutes");
+settings.unlockTimers[rarity] = n[8];
+Console.WriteLine($"{(Egg.Rarity)rarity} egg unlocks in {settings.unlockTimers[rarity]} minutes");
